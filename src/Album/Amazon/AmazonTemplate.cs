@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Amazon
+{
+    public class AmazonTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

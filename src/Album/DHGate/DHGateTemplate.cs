@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.DHGate
+{
+    public class DHGateTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.DangDang
+{
+    public class DangDangTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

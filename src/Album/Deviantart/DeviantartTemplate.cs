@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Deviantart
+{
+    public class DeviantartTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.EBay
+{
+    public class EBayTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

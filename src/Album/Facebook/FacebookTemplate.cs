@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Facebook
+{
+    public class FacebookTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.FiveHundredPixel
+{
+    public class FiveHundredPixelTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Flickr
+{
+    public class FlickrTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

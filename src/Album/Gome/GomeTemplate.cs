@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Gome
+{
+    public class GomeTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

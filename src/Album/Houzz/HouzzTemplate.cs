@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Houzz
+{
+    public class HouzzTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Huaban
+{
+    public class HuabanTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Instagram
+{
+    public class InstagramTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.JD
+{
+    public class JDTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

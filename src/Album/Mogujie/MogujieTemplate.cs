@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Mogujie
+{
+    public class MogujieTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Moko
+{
+    public class MokoTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

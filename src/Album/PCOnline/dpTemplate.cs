@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.PCOnline
+{
+    public class dpTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.PaiPai
+{
+    public class PaiPaiTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

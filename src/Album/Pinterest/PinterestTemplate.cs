@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Pinterest
+{
+    public class PinterestTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Pixiv
+{
+    public class PixivTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.SuNing
+{
+    public class SuNingTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

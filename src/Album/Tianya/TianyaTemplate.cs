@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Tianya
+{
+    public class TianyaTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

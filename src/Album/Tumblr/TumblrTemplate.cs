@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Tumblr
+{
+    public class TumblrTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.Twitter
+{
+    public class TwitterTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.WSY
+{
+    public class WSYTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.WoYao
+{
+    public class WoYaoTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.YiHaoDian
+{
+    public class YiHaoDianTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

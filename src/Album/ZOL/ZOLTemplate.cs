@@ -1,0 +1,6 @@
+namespace Obremex.Download.Album.ZOL
+{
+    public class ZOLTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

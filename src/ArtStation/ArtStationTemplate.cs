@@ -1,0 +1,6 @@
+namespace Obremex.Download.ArtStation
+{
+    public class ArtStationTemplate : Obremex.Download.Core.Template
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obremex.Download.Behance
+{
+    public class BehanceTemplate : Obremex.Download.Core.Template
+    {
+    }
+}
