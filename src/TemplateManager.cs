@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using Obremex.Download.Core;
 using Obremex.Download.Album.Custom;
 using Obremex.Download.Album.Moko;
@@ -57,12 +56,11 @@ namespace Obremex.Download.Album
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static List<Obremex.Download.Core.Template> GetUsableTemplate(string type)
         {
-            string text;
-            if ((text = type) != null)
+            if (type != null)
             {
-                if (!(text == Decoder.Decode("健惿数要破孙孙整嫡蓀", -5221530053)))
+                if (!(type == Decoder.Decode("健惿数要破孙孙整嫡蓀", -5221530053)))
                 {
-                    if (text == Decoder.Decode("割惫数", -5221530053))
+                    if (type == Decoder.Decode("割惫数", -5221530053))
                     {
                         // The public entry always passes false for both flags, so no license
                         // reordering or multi-task filtering happens through this path.
