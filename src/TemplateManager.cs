@@ -148,10 +148,10 @@ namespace Obremex.Download.Album
             list.Add(new TianyaTemplate());
             list.Add(new YupooCommunityTemplate());
             list.Add(new DZTemplate());
-            // list2 holds licensed templates and list3 holds the rest. They are concatenated
-            // licensed first.
-            List<Obremex.Download.Core.Template> list2 = new List<Obremex.Download.Core.Template>();
-            List<Obremex.Download.Core.Template> list3 = new List<Obremex.Download.Core.Template>();
+            // licensedTemplates holds licensed templates and otherTemplates holds the rest. They are
+            // concatenated licensed first.
+            List<Obremex.Download.Core.Template> licensedTemplates = new List<Obremex.Download.Core.Template>();
+            List<Obremex.Download.Core.Template> otherTemplates = new List<Obremex.Download.Core.Template>();
             foreach (Obremex.Download.Core.Template template in list)
             {
                 // When OnlyEnableMultiTask is false every template passes. When it is true,
@@ -160,24 +160,24 @@ namespace Obremex.Download.Album
                 {
                     // This is a stable partition. For example, with A, B, C where only B is
                     // licensed and isCheckLicense is true, the result is B, A, C. With
-                    // isCheckLicense false, every template lands in list3 and the order stays as
-                    // added. HasLicense() is still called for each template that passes the
+                    // isCheckLicense false, every template lands in otherTemplates and the order stays
+                    // as added. HasLicense() is still called for each template that passes the
                     // filter.
                     if (template.HasLicense() && isCheckLicense)
                     {
-                        list2.Add(template);
+                        licensedTemplates.Add(template);
                     }
                     else
                     {
-                        list3.Add(template);
+                        otherTemplates.Add(template);
                     }
                 }
             }
             // The foreach over list has finished, so clearing and refilling it here is allowed.
             // The same list object is returned.
             list.Clear();
-            list.AddRange(list2);
-            list.AddRange(list3);
+            list.AddRange(licensedTemplates);
+            list.AddRange(otherTemplates);
             return list;
         }
 
@@ -185,12 +185,12 @@ namespace Obremex.Download.Album
         private static System.Collections.Generic.List<Obremex.Download.Core.Template> GetUsableTemplate4Expert(bool isCheckLicense, bool OnlyEnableMultiTask = false)
         {
             List<Obremex.Download.Core.Template> list = new List<Obremex.Download.Core.Template>();
-            string text = string.Format(Decoder.Decode("溢劵与蓴夣庰恊谅聚系瞡訊拫栙蚃柮癟柍瘣痰省瑚瀳瀞瑥瘁讙钹讍讘讛萡萌萡讫讏萚蓤", -5221530053), Application.StartupPath);
+            string folder = string.Format(Decoder.Decode("溢劵与蓴夣庰恊谅聚系瞡訊拫栙蚃柮癟柍瘣痰省瑚瀳瀞瑥瘁讙钹讍讘讛萡萌萡讫讏萚蓤", -5221530053), Application.StartupPath);
             // If the folder does not exist, XML loading is skipped and only the built-in and
             // custom entries remain.
-            if (System.IO.Directory.Exists(text))
+            if (System.IO.Directory.Exists(folder))
             {
-                System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(text);
+                System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(folder);
                 foreach (var fileInfo in directoryInfo.GetFiles(Decoder.Decode("元孆貰堃听袅堃", -5221530053)))
                 {
                     XmlTemplate xmlTemplate = XmlTemplate.LoadFromXml(fileInfo.FullName);
@@ -217,25 +217,25 @@ namespace Obremex.Download.Album
                 Name = Decoder.Decode("永许楯簩练干自谠纸样錰饠", -5221530053),
                 Number = Decoder.Decode("晆益豐放扚匵", -5221530053)
             });
-            List<Obremex.Download.Core.Template> list2 = new List<Obremex.Download.Core.Template>();
-            List<Obremex.Download.Core.Template> list3 = new List<Obremex.Download.Core.Template>();
+            List<Obremex.Download.Core.Template> licensedTemplates = new List<Obremex.Download.Core.Template>();
+            List<Obremex.Download.Core.Template> otherTemplates = new List<Obremex.Download.Core.Template>();
             foreach (Obremex.Download.Core.Template template in list)
             {
                 if (!OnlyEnableMultiTask || template.EnabelMultiTask)
                 {
                     if (template.HasLicense() && isCheckLicense)
                     {
-                        list2.Add(template);
+                        licensedTemplates.Add(template);
                     }
                     else
                     {
-                        list3.Add(template);
+                        otherTemplates.Add(template);
                     }
                 }
             }
             list.Clear();
-            list.AddRange(list2);
-            list.AddRange(list3);
+            list.AddRange(licensedTemplates);
+            list.AddRange(otherTemplates);
             return list;
         }
     }
